@@ -24,8 +24,8 @@ namespace orai6
 
             Console.WriteLine("Milyen műveletet szeretne elvégezni? 1.átlag 2.legnagyobb elem. Üsse le a megfelelő számot!");
             int d;
-            // Non-numeric input makes int.Parse throw.
-            d = int.Parse(Console.ReadLine());
+            // Non-numeric or missing input leaves d at 0, which reaches the invalid-code branch.
+            int.TryParse(Console.ReadLine(), out d);
             double atlag;
             int darab = 0;
             if (d == 1)

@@ -30,6 +30,8 @@ public class ProgramTests
         Assert.Equal(lista.Max().ToString(), eredmeny);
     }
 
-    [Fact]
-    public void HibasKod() => Assert.Equal("hibás kód", Run("3").eredmeny);
+    [Theory]
+    [InlineData("3")]
+    [InlineData("x")]
+    public void HibasKod(string valasz) => Assert.Equal("hibás kód", Run(valasz).eredmeny);
 }
