@@ -27,17 +27,17 @@ namespace orai6
             // Non-numeric or missing input leaves d at 0, which reaches the invalid-code branch.
             int.TryParse(Console.ReadLine(), out d);
             double atlag;
-            int darab = 0;
+            int osszeg = 0;
             if (d == 1)
             {
                 for (int i = 0; i < meret; i++)
                 {
-                    darab += lista[i];
+                    osszeg += lista[i];
                 }
 
                 // Integer division would drop the fraction, so the sum is cast to double first.
                 // The sum stays within int: at most 1000 values of at most 1000 is 1,000,000.
-                atlag = (double)darab / meret;
+                atlag = (double)osszeg / meret;
                 Console.WriteLine(atlag);
             }
             else if (d == 2)
