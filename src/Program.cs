@@ -23,12 +23,12 @@ namespace orai6
             }
 
             Console.WriteLine("Milyen műveletet szeretne elvégezni? 1.átlag 2.legnagyobb elem. Üsse le a megfelelő számot!");
-            int d;
-            // Non-numeric or missing input leaves d at 0, which reaches the invalid-code branch.
-            int.TryParse(Console.ReadLine(), out d);
+            int kod;
+            // Non-numeric or missing input leaves kod at 0, which reaches the invalid-code branch.
+            int.TryParse(Console.ReadLine(), out kod);
             double atlag;
             int osszeg = 0;
-            if (d == 1)
+            if (kod == 1)
             {
                 for (int i = 0; i < meret; i++)
                 {
@@ -40,7 +40,7 @@ namespace orai6
                 atlag = (double)osszeg / meret;
                 Console.WriteLine(atlag);
             }
-            else if (d == 2)
+            else if (kod == 2)
             {
                 // Indexing from zero is valid because meret is at least 100, so the list is never
                 // empty.
